@@ -138,7 +138,7 @@ namespace ErrataParser
         /// </summary>
         private void sendToClipboardButton_Click(object sender, EventArgs e)
         {
-            errataDisplayer.SelectAll();
+            errataDisplayer.Select(0, errataDisplayer.TextLength);
             errataDisplayer.Copy();
         }
 
