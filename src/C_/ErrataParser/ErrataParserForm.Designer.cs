@@ -21,11 +21,11 @@ namespace ErrataParser
             this.errataDisplayer = new System.Windows.Forms.TextBox();
             this.filterGroup = new System.Windows.Forms.GroupBox();
             this.toPageNum = new System.Windows.Forms.NumericUpDown();
-            this.errataListsToInclude = new System.Windows.Forms.Label();
-            this.label2 = new System.Windows.Forms.Label();
+            this.errataListsToIncludeLabel = new System.Windows.Forms.Label();
+            this.toPageLabel = new System.Windows.Forms.Label();
             this.errorTypesToIncludeLabel = new System.Windows.Forms.Label();
             this.errorExtentsToInclude = new System.Windows.Forms.CheckedListBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.fromPageLabel = new System.Windows.Forms.Label();
             this.errorTypesToInclude = new System.Windows.Forms.CheckedListBox();
             this.fromPageNum = new System.Windows.Forms.NumericUpDown();
             this.displayErrata = new System.Windows.Forms.Button();
@@ -55,11 +55,11 @@ namespace ErrataParser
             // filterGroup
             // 
             this.filterGroup.Controls.Add(this.toPageNum);
-            this.filterGroup.Controls.Add(this.errataListsToInclude);
-            this.filterGroup.Controls.Add(this.label2);
+            this.filterGroup.Controls.Add(this.errataListsToIncludeLabel);
+            this.filterGroup.Controls.Add(this.toPageLabel);
             this.filterGroup.Controls.Add(this.errorTypesToIncludeLabel);
             this.filterGroup.Controls.Add(this.errorExtentsToInclude);
-            this.filterGroup.Controls.Add(this.label1);
+            this.filterGroup.Controls.Add(this.fromPageLabel);
             this.filterGroup.Controls.Add(this.errorTypesToInclude);
             this.filterGroup.Controls.Add(this.fromPageNum);
             this.filterGroup.Font = new System.Drawing.Font("Bitstream Vera Sans", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -81,25 +81,25 @@ namespace ErrataParser
             this.toPageNum.TabIndex = 7;
             this.toPageNum.Value = new decimal(new int[] { 738, 0, 0, 0 });
             // 
-            // errataListsToInclude
+            // errataListsToIncludeLabel
             // 
-            this.errataListsToInclude.Font = new System.Drawing.Font("Bitstream Vera Sans", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.errataListsToInclude.Location = new System.Drawing.Point(6, 150);
-            this.errataListsToInclude.Name = "errataListsToInclude";
-            this.errataListsToInclude.Size = new System.Drawing.Size(210, 20);
-            this.errataListsToInclude.TabIndex = 5;
-            this.errataListsToInclude.Text = "Errata Lists To Include";
-            this.errataListsToInclude.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.errataListsToIncludeLabel.Font = new System.Drawing.Font("Bitstream Vera Sans", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.errataListsToIncludeLabel.Location = new System.Drawing.Point(6, 150);
+            this.errataListsToIncludeLabel.Name = "errataListsToIncludeLabel";
+            this.errataListsToIncludeLabel.Size = new System.Drawing.Size(210, 20);
+            this.errataListsToIncludeLabel.TabIndex = 5;
+            this.errataListsToIncludeLabel.Text = "Errata Lists To Include";
+            this.errataListsToIncludeLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // label2
+            // toPageLabel
             // 
-            this.label2.AutoSize = true;
-            this.label2.Font = new System.Drawing.Font("Bitstream Vera Sans", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label2.Location = new System.Drawing.Point(141, 258);
-            this.label2.Name = "label2";
-            this.label2.Size = new System.Drawing.Size(20, 14);
-            this.label2.TabIndex = 9;
-            this.label2.Text = "to";
+            this.toPageLabel.AutoSize = true;
+            this.toPageLabel.Font = new System.Drawing.Font("Bitstream Vera Sans", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.toPageLabel.Location = new System.Drawing.Point(141, 258);
+            this.toPageLabel.Name = "toPageLabel";
+            this.toPageLabel.Size = new System.Drawing.Size(20, 14);
+            this.toPageLabel.TabIndex = 9;
+            this.toPageLabel.Text = "to";
             // 
             // errorTypesToIncludeLabel
             // 
@@ -122,15 +122,15 @@ namespace ErrataParser
             this.errorExtentsToInclude.Size = new System.Drawing.Size(210, 56);
             this.errorExtentsToInclude.TabIndex = 3;
             // 
-            // label1
+            // fromPageLabel
             // 
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Bitstream Vera Sans", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(6, 258);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(74, 14);
-            this.label1.TabIndex = 8;
-            this.label1.Text = "From page";
+            this.fromPageLabel.AutoSize = true;
+            this.fromPageLabel.Font = new System.Drawing.Font("Bitstream Vera Sans", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.fromPageLabel.Location = new System.Drawing.Point(6, 258);
+            this.fromPageLabel.Name = "fromPageLabel";
+            this.fromPageLabel.Size = new System.Drawing.Size(74, 14);
+            this.fromPageLabel.TabIndex = 8;
+            this.fromPageLabel.Text = "From page";
             // 
             // errorTypesToInclude
             // 
@@ -260,13 +260,13 @@ namespace ErrataParser
         private System.Windows.Forms.GroupBox filterGroup;
         private System.Windows.Forms.CheckedListBox errorTypesToInclude;
         private System.Windows.Forms.Button displayErrata;
-        private System.Windows.Forms.Label errataListsToInclude;
+        private System.Windows.Forms.Label errataListsToIncludeLabel;
         private System.Windows.Forms.Label errorTypesToIncludeLabel;
         private System.Windows.Forms.CheckedListBox errorExtentsToInclude;
         private System.Windows.Forms.NumericUpDown fromPageNum;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label fromPageLabel;
         private System.Windows.Forms.NumericUpDown toPageNum;
-        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label toPageLabel;
         private System.Windows.Forms.ComboBox sortBy;
         private System.Windows.Forms.GroupBox sortByGroup;
         private System.Windows.Forms.TextBox displayingCounter;
