@@ -148,9 +148,9 @@ namespace ErrataParser
         {
             List<HFError> errors = new List<HFError>(200); // 200 is the current maximum number of distinct Errata 
 
-            foreach (Match theseErrors in errataRegEx.Matches(errataList.ErrataString))
+            foreach (Match errataMatch in errataRegEx.Matches(errataList.ErrataString))
             {
-                GroupCollection errorLevelGroup = theseErrors.Groups; // This is an end-to-end regular expression match: our pattern
+                GroupCollection errorLevelGroup = errataMatch.Groups; // This is an end-to-end regular expression match: our pattern
                                                                       // captures everything: type of error, page number, and description
 
                 errors.Add( // errorLevelGroup picks out the relevant group by name
