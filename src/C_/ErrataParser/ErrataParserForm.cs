@@ -92,15 +92,15 @@ namespace ErrataParser
             if (sortBy.SelectedIndex == 1)
                 filteredErrors = errataToFilter
                     .Where(error => MatchesSelectedFilters(error))
-                    .OrderBy(error => (int)error.Type)
+                    .OrderBy(error => error.Type)
                         .ThenBy(error => error.PageNumber);
             else
                 filteredErrors = errataToFilter
                     .Where(error => MatchesSelectedFilters(error))
                     .OrderBy(error => error.PageNumber)
-                        .ThenBy(error => (int)error.Type);
+                        .ThenBy(error => error.Type);
 
-            return filteredErrors.AsEnumerable();
+            return filteredErrors;
         }
 
         /// <summary>
